@@ -8,7 +8,7 @@ namespace MahasiswaTORROZA
         [Fact]
         public void ProgramPrintsEnteredStudentWithIndex()
         {
-            var psi = new ProcessStartInfo("dotnet", typeof(Mahasiswa).Assembly.Location)
+            var psi = new ProcessStartInfo("dotnet", new[] { typeof(Mahasiswa).Assembly.Location })
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
